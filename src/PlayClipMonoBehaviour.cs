@@ -33,10 +33,9 @@ public class PlayClipMonoBehaviour : MonoBehaviour
 
         // Gives every PlayClipStateMachineBehaviour on this Animator a reference back here, so
         // animation states can call Play.
-        StateMachineBehaviour[] behaviours = animator.GetBehaviours<PlayClipStateMachineBehaviour>();
-        foreach (var behaviour in behaviours)
+        foreach (var behaviour in animator.GetBehaviours<PlayClipStateMachineBehaviour>())
         {
-            (behaviour as PlayClipStateMachineBehaviour).mb = this;
+            behaviour.mb = this;
         }
     }
 
